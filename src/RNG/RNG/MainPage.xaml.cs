@@ -5,11 +5,12 @@ using Xamarin.Forms.Xaml;
 
 namespace RNG
 {
-    // Learn more about making custom code visible in the Xamarin.Forms previewer
-    // by visiting https://aka.ms/xamarinforms-previewer
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class MainPage : ContentPage
     {
+        private Button btnGenerate;
+        private Label lblResult;
+
         public MainPage()
         {
             InitializeComponent();
