@@ -21,8 +21,7 @@ namespace RNG
         private void BtnGenerate_Clicked(object sender, EventArgs e)
         {
             Random rnd = new Random();
-            int tmp = rnd.Next();
-            lblResult.Text = tmp.ToString();
+            lblResult.Text = rnd.Next().ToString();
         }
     }
 }
